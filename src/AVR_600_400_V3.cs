@@ -67,7 +67,7 @@ namespace UserModule_AVR_600_400_V3
         Crestron.Logos.SplusObjects.DigitalInput VOLUMEDOWN;
         /// <summary>
         /// Not clamped here. In ENABLE_OnPush_3, zone 1 sends value/331 + 1 and other zones send
-        /// value/622 + 1.
+        /// value/662 + 1.
         /// </summary>
         Crestron.Logos.SplusObjects.AnalogInput SETVOLUME;
         /// <summary>
@@ -466,35 +466,31 @@ namespace UserModule_AVR_600_400_V3
                     MakeString ( TX__DOLLAR__ , "{0}{1}{2}{3}{4}{5}{6}", Functions.Chr( (int) ( 33) ) , Functions.Chr( (int)ZONE.Value ) , Functions.Chr( (int)NEWCMD ) , Functions.Chr( (int)DATALENGTH ) , Functions.Chr( (int)DATA1 ) , Functions.Chr( (int)DATA2 ) , Functions.Chr( (int) ( 13) ) ) ; 
                     }
                 
-                else 
-                    {
-                    __context__.SourceCodeLine = 277;
-                    // Runs only when DATALENGTH is neither 1 nor 2. It waits 0.5 s and then sends
-                    // a two-byte frame whose second data byte is STOREPRESET.
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (NEWCMD == 8) ) && Functions.TestForTrue ( Functions.BoolToInt (DATA1 == 16) ) ) ) && Functions.TestForTrue ( Functions.BoolToInt (DATA2 == 28) ) ) ))  ) 
-                        { 
-                        __context__.SourceCodeLine = 279;
-                        Functions.Delay (  (int) ( 50 ) ) ; 
-                        __context__.SourceCodeLine = 280;
-                        SENDCMD (  __context__ , (ushort)( 8 ), (ushort)( 2 ), (ushort)( 16 ), (ushort)( STOREPRESET  .UshortValue )) ; 
-                        } 
-                    
-                    else 
-                        { 
-                        __context__.SourceCodeLine = 282;
-                        // Also reached only for lengths other than 1 and 2. It sends a fixed
-                        // two-byte command after a 0.2 s pause.
-                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NEWCMD == 21 ) ))  ) 
-                            { 
-                            __context__.SourceCodeLine = 284;
-                            Functions.Delay (  (int) ( 20 ) ) ; 
-                            __context__.SourceCodeLine = 285;
-                            SENDCMD (  __context__ , (ushort)( 8 ), (ushort)( 2 ), (ushort)( 16 ), (ushort)( 87 )) ; 
-                            } 
-                        
-                        }
-                    
-                    }
+                }
+            
+            __context__.SourceCodeLine = 277;
+            // Follow-ups, once the frame is sent: a store (RC5 16/28) waits 0.5 s and then sends
+            // a two-byte frame whose second data byte is STOREPRESET.
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (NEWCMD == 8) ) && Functions.TestForTrue ( Functions.BoolToInt (DATA1 == 16) ) ) ) && Functions.TestForTrue ( Functions.BoolToInt (DATA2 == 28) ) ) ))  ) 
+                { 
+                __context__.SourceCodeLine = 279;
+                Functions.Delay (  (int) ( 50 ) ) ; 
+                __context__.SourceCodeLine = 280;
+                SENDCMD (  __context__ , (ushort)( 8 ), (ushort)( 2 ), (ushort)( 16 ), (ushort)( STOREPRESET  .UshortValue )) ; 
+                } 
+            
+            else 
+                { 
+                __context__.SourceCodeLine = 282;
+                // A recall (command 21) sends a fixed two-byte command (RC5 16/87) after a
+                // 0.2 s pause.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NEWCMD == 21 ) ))  ) 
+                    { 
+                    __context__.SourceCodeLine = 284;
+                    Functions.Delay (  (int) ( 20 ) ) ; 
+                    __context__.SourceCodeLine = 285;
+                    SENDCMD (  __context__ , (ushort)( 8 ), (ushort)( 2 ), (ushort)( 16 ), (ushort)( 87 )) ; 
+                    } 
                 
                 }
             
@@ -905,7 +901,7 @@ namespace UserModule_AVR_600_400_V3
                             __context__.SourceCodeLine = 424;
                             // Text replies: byte 5 is the text length and the text starts at byte
                             // 6. Example: length 4 takes bytes 6 to 9.
-                            RDS_DABTYPE__DOLLAR__  .UpdateValue ( Functions.Mid( THISRX ,  (int)( 6 ) ,  (int)( Byte( THISRX , (int)5 ) ) ) ) ; 
+                            RDSTEXT__DOLLAR__  .UpdateValue ( Functions.Mid( THISRX ,  (int)( 6 ) ,  (int)( Byte( THISRX , (int)5 ) ) ) ) ; 
                             } 
                         
                         else if ( __SPLS_TMPVAR__SWTCH_2__ == ( 19 ) ) 
@@ -974,6 +970,12 @@ namespace UserModule_AVR_600_400_V3
                             { 
                             __context__.SourceCodeLine = 454;
                             RDS_DLS_INFO__DOLLAR__  .UpdateValue ( Functions.Mid( THISRX ,  (int)( 6 ) ,  (int)( Byte( THISRX , (int)5 ) ) ) ) ; 
+                            } 
+                        
+                        else if ( __SPLS_TMPVAR__SWTCH_2__ == ( 28 ) ) 
+                            { 
+                            __context__.SourceCodeLine = 456;
+                            NETSTATUS__DOLLAR__  .UpdateValue ( Functions.Mid( THISRX ,  (int)( 6 ) ,  (int)( Byte( THISRX , (int)5 ) ) ) ) ; 
                             } 
                         
                         else if ( __SPLS_TMPVAR__SWTCH_2__ == ( 29 ) ) 
@@ -1279,8 +1281,9 @@ namespace UserModule_AVR_600_400_V3
                             { 
                             __context__.SourceCodeLine = 566;
                             // A whole frame arrived, so any timer started for a partial frame is
-                            // cancelled.
+                            // cancelled, and the next partial frame may start one again.
                             CancelWait ( "RXWAITING" ) ;
+                            RXWAIT = (ushort) ( 0 ) ; 
                             __context__.SourceCodeLine = 567;
                             THISCOMMAND  .UpdateValue ( Functions.Remove ( Byte( RX__DOLLAR__ , (int)5 ) + 6 , RX__DOLLAR__ )  ) ; 
                             __context__.SourceCodeLine = 568;
@@ -1585,9 +1588,9 @@ namespace UserModule_AVR_600_400_V3
                                                             __context__.SourceCodeLine = 672;
                                                             SetByte ( ACTIONLIST , 3 , 48 ) ; 
                                                             __context__.SourceCodeLine = 673;
-                                                            // Zone 1 uses 331 per step and other zones 622.
+                                                            // Zone 1 uses 331 per step and other zones 662.
                                                             // Examples: SETVOLUME 33100 sends 101 in zone 1, and
-                                                            // 65535 sends 106 in zones 2 and 3.
+                                                            // 65535 sends 99 in zones 2 and 3.
                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (ZONE.Value == 1) ))  ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 675;
@@ -1597,7 +1600,7 @@ namespace UserModule_AVR_600_400_V3
                                                             else 
                                                                 { 
                                                                 __context__.SourceCodeLine = 679;
-                                                                SENDCMD (  __context__ , (ushort)( 13 ), (ushort)( 1 ), (ushort)( ( SETVOLUME  .UshortValue / 622 + 1 ) ), (ushort)( 0 )) ; 
+                                                                SENDCMD (  __context__ , (ushort)( 13 ), (ushort)( 1 ), (ushort)( ( SETVOLUME  .UshortValue / 662 + 1 ) ), (ushort)( 0 )) ; 
                                                                 } 
                                                             
                                                             } 
@@ -1605,7 +1608,7 @@ namespace UserModule_AVR_600_400_V3
                                                         else 
                                                             { 
                                                             __context__.SourceCodeLine = 682;
-                                                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Byte( ACTIONLIST , (int)( 3 ) ) == 51) ))  ) 
+                                                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Byte( ACTIONLIST , (int)( 3 ) ) == 54) ))  ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 684;
                                                                 SetByte ( ACTIONLIST , 3 , 52 ) ; 
@@ -1990,7 +1993,8 @@ namespace UserModule_AVR_600_400_V3
                                                                                                             { 
                                                                                                             __context__.SourceCodeLine = 797;
                                                                                                             // The frequency query (step 8) runs only when
-                                                                                                            // SOURCEFB is AM (10) or FM (11).
+                                                                                                            // SOURCEFB is AM (10) or FM (11); other sources
+                                                                                                            // go on to step 9.
                                                                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (SOURCEFB.Value == 10) ) || Functions.TestForTrue ( Functions.BoolToInt (SOURCEFB.Value == 11) ) ) ))  ) 
                                                                                                                 {
                                                                                                                 __context__.SourceCodeLine = 797;
@@ -2000,7 +2004,7 @@ namespace UserModule_AVR_600_400_V3
                                                                                                             else 
                                                                                                                 {
                                                                                                                 __context__.SourceCodeLine = 798;
-                                                                                                                SetByte ( ACTIONLIST , 7 , 48 ) ; 
+                                                                                                                SetByte ( ACTIONLIST , 7 , 57 ) ; 
                                                                                                                 }
                                                                                                             
                                                                                                             __context__.SourceCodeLine = 799;
@@ -2093,9 +2097,10 @@ namespace UserModule_AVR_600_400_V3
                         else 
                             {
                             __context__.SourceCodeLine = 815;
-                            // Polling runs only while the receiver reports on. The 2 s timer
-                            // starts the next cycle, and IDLE slows the loop meanwhile.
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.Not( POLLWAIT ) ) && Functions.TestForTrue ( POWERONFB.Value ) ) ))  ) 
+                            // Polling runs only while the receiver reports on. Once a cycle has
+                            // ended (slot 7 '0'), the 2 s timer starts the next one, and IDLE
+                            // slows the loop meanwhile.
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.Not( POLLWAIT ) ) && Functions.TestForTrue ( POWERONFB.Value ) && Functions.TestForTrue ( Functions.BoolToInt (Byte( ACTIONLIST , (int)( 7 ) ) == 48) ) ) ))  ) 
                                 { 
                                 __context__.SourceCodeLine = 817;
                                 IDLE = (ushort) ( 1 ) ; 
@@ -2767,8 +2772,8 @@ object SETVOLUME_OnChange_14 ( Object __EventInfo__ )
 }
 
 /// <summary>
-/// Only the zone 1 instance acts. The slot 3 value it stores ('3') is the same one SETVOLUME
-/// stores.
+/// Only the zone 1 instance acts. It stores slot 3 '6', a digit of its own: the loop sends RC5
+/// 16/10 and then the direct query (slot 3 '4').
 /// </summary>
 object DIRECTONOFFZ1_OnPush_15 ( Object __EventInfo__ )
 
@@ -2785,7 +2790,7 @@ object DIRECTONOFFZ1_OnPush_15 ( Object __EventInfo__ )
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( ZONE.Value == 1 ) ))  ) 
             {
             __context__.SourceCodeLine = 954;
-            SetByte ( ACTIONLIST , 3 , 51 ) ; 
+            SetByte ( ACTIONLIST , 3 , 54 ) ; 
             }
         
         
