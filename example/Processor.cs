@@ -22,7 +22,8 @@ namespace Example
         readonly object printGate = new object();
         readonly Dictionary<string, object>[] signals = new Dictionary<string, object>[4];
 
-        public Processor(Action<string> print)
+        // Without the receiver, nothing answers on zone 1's port.
+        public Processor(Action<string> print, bool withReceiver = true)
         {
             this.print = print;
             for (int zone = 1; zone <= 3; zone++)
@@ -34,8 +35,7 @@ namespace Example
                 module.FunctionMain(null);
                 Watch(zone);
             }
-            var receiver = new Receiver(Signal<BufferInput>(1, "RX$").AddBytes);
-            Signal<StringOutput>(1, "TX$").Changed += receiver.Write;
+            if (withReceiver) Signal<StringOutput>(1, "TX$").Changed += new Receiver(Signal<BufferInput>(1, "RX$").AddBytes).Write;
             for (int zone = 2; zone <= 3; zone++)
             {
                 Signal<StringOutput>(zone, "TX$").Changed += Signal<BufferInput>(1, $"ZONE{zone}TX$").AddBytes;

@@ -4,7 +4,8 @@
 // command's answer carries, and starts with the receiver off.
 using System;
 using System.Collections.Generic;
-using System.Threading.Tasks;
+using System.Collections.Concurrent;
+using System.Threading;
 
 namespace Stubs
 {
@@ -18,12 +19,23 @@ namespace Stubs
             [17 * 256 + 52] = 11, [17 * 256 + 126] = 12, [16 * 256 + 9] = 13, [16 * 256 + 11] = 14, [16 * 256 + 18] = 15,
         };
 
-        readonly Action<string> answer;
+        readonly BlockingCollection<string> answers = new BlockingCollection<string>();
         readonly object gate = new object();
         readonly Dictionary<int, Zone> zones = new Dictionary<int, Zone>();
         string unread = "";
 
-        public Receiver(Action<string> answer) => this.answer = answer;
+        // Answers go out in order, each after a short pause, from a thread of the receiver's own.
+        public Receiver(Action<string> answer)
+        {
+            new Thread(() =>
+            {
+                foreach (string frame in answers.GetConsumingEnumerable())
+                {
+                    Thread.Sleep(20);
+                    answer(frame);
+                }
+            }) { IsBackground = true }.Start();
+        }
 
         sealed class Zone
         {
@@ -32,15 +44,12 @@ namespace Stubs
             public readonly Dictionary<int, string> Data = new Dictionary<int, string>
             {
                 [0] = "\x00", [14] = "\x01", [15] = "\x00", [16] = "\x01", [17] = "\x02", [19] = "\x01", [21] = "\x01", [29] = "\x01",
-                [18] = Text("Radio text"), [24] = Text("Station one"), [25] = Text("Pop"), [26] = Text("Now playing"), [28] = Text("Connected"),
+                [18] = "Radio text", [24] = "Station one", [25] = "Pop", [26] = "Now playing", [28] = "Connected",
             };
         }
 
-        static string Text(string text) => (char)text.Length + text;
-
         public void Write(string bytes)
         {
-            var answers = new List<string>();
             lock (gate)
             {
                 unread += bytes;
@@ -54,7 +63,6 @@ namespace Stubs
                     if (frame[frame.Length - 1] == '\r') answers.Add(Answer(frame[1], frame[2], frame.Substring(4, frame[3])));
                 }
             }
-            if (answers.Count > 0) Task.Delay(20).ContinueWith(_ => answers.ForEach(answer));
         }
 
         // A query is answered with the command's data, a change with the frame of the state it

@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using System.Threading.Tasks;
 using Crestron.SimplSharp;
 
 namespace Crestron.Logos.SplusObjects
@@ -92,7 +91,11 @@ namespace Crestron.Logos.SplusObjects
                 if (waits.ContainsKey(name)) return;
                 waits[name] = wait = new Wait(this, name);
             }
-            Task.Delay(time * 10).ContinueWith(_ => Start(state => { if (!wait.Cancelled) callback(state); }, wait));
+            new Thread(() =>
+            {
+                Thread.Sleep(time * 10);
+                Start(state => { if (!wait.Cancelled) callback(state); }, wait);
+            }) { IsBackground = true }.Start();
         }
 
         public void CancelWait(string name)
