@@ -9,8 +9,7 @@ namespace Tests
         public void MuteOnOffAndToggleFollowTheReceiversMuteFrame()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            int known = rig.Expect("1 MUTEOFFFB 1");
+            int known = rig.Enable();
             rig.Send("1 MUTEON 1");
             int on = rig.Expect(known, @"1 TX$ !\x01\x08\x02\x10w\r", "1 MUTEONFB 1", "1 MUTEOFFFB 0");
             rig.Send("1 MUTEOFF 1");
@@ -23,8 +22,7 @@ namespace Tests
         public void HeldVolumeButtonsRampAndStopAtTheEnds()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            int start = rig.Expect("1 VOLUME$ 30.0");
+            int start = rig.Enable();
             rig.Send("1 VOLUMEUP 1");
             int up = rig.Expect(start, @"1 TX$ !\x01\x08\x02\x10\x10\r", "1 VOLUME$ 31.0", "1 VOLUME$ 32.0");
             rig.Send("1 VOLUMEUP 0", "1 SETVOLUME 65535");
@@ -41,8 +39,7 @@ namespace Tests
         public void SetVolumeSendsHalfStepsInZoneOneAndIsIgnoredWhileAButtonIsHeld()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            int start = rig.Expect("1 VOLUME$ 30.0");
+            int start = rig.Enable();
             rig.Send("1 VOLUMEUP 1", "1 SETVOLUME 0");
             rig.Expect(start, @"1 TX$ !\x01\x08\x02\x10\x10\r");
             rig.Send("1 VOLUMEUP 0", "1 SETVOLUME 33100");
@@ -62,8 +59,7 @@ namespace Tests
         public void DirectTogglesAndQueriesWithoutSettingTheVolume()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            int start = rig.Expect("1 VOLUME$ 30.0");
+            int start = rig.Enable();
             rig.Send("1 DIRECTONOFFZ1 1");
             rig.Expect(start, @"1 TX$ !\x01\x08\x02\x10\x0A\r", @"1 TX$ !\x01\x0F\x01\x01\r");
             rig.Expect(start, "1 DIRECTFB 1");

@@ -8,8 +8,7 @@ namespace Tests
         public void DecodeModeNextStepsTheTwoChannelMode()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            int start = rig.Expect("1 VOLUME$ 30.0");
+            int start = rig.Enable();
             rig.Send("1 DECODEMODENEXT 1");
             rig.Expect(start, @"1 TX$ !\x01\x08\x02\x10 \r", @"1 TX$ !\x01\x08\x02\x11V\r");
             rig.Expect(start, "1 DECODEMODE2CH$ Pro Logic II / x Movie Mode");
@@ -19,8 +18,7 @@ namespace Tests
         public void NavigationButtonsSendTheirCodesAndLeftRepeatsWhileHeld()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            int at = rig.Expect("1 VOLUME$ 30.0");
+            int at = rig.Enable();
             foreach ((string button, string code) in new[] { ("NAVUP_PRESETUP", "V"), ("NAVDN_PRESETDN", "U"), ("NAVRIGHT_TUNEUP", "M"),
                 ("NAVIGATE_OK", "W"), ("NAVPAGEUP", "&"), ("NAVPAGEDN", "%"), ("NAVLEFT_TUNEDN", "N") })
             {
@@ -36,8 +34,7 @@ namespace Tests
         public void ResolutionNextStepsTheOutputResolution()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            int start = rig.Expect("1 VOLUME$ 30.0");
+            int start = rig.Enable();
             rig.Send("1 RESOLUTIONNEXTZ1 1");
             rig.Expect(start, @"1 TX$ !\x01\x08\x02\x10/\r", "1 OUTPUTRESOLUTIONFB 2");
         }

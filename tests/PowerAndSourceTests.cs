@@ -23,8 +23,7 @@ namespace Tests
         public void SourceButtonPowersOnFirstAndAvr400IgnoresTape()
         {
             using var rig = new Rig();
-            rig.Send("1 ENABLE 1");
-            rig.Expect("1 POWEROFFFB 1");
+            rig.Enable();
             rig.Send("1 INPUT_DVD 1");
             int dvd = rig.Expect(@"1 TX$ !\x01\x08\x02\x10{\r", "1 POWERONFB 1", @"1 TX$ !\x01\x08\x02\x10\x04\r", "1 INPUT_DVD_FB 1");
             rig.Expect(dvd, @"1 TX$ !\x01\x1D\x01\xF0\r");

@@ -53,11 +53,17 @@ namespace Tests
             lock (lines) return lines.IndexOf(line, from) >= 0;
         }
 
-        // Enables zone 1 and powers the receiver on, once the first status replies are in.
-        public int On()
+        // Enables zone 1 and waits for the first status replies, up to the volume.
+        public int Enable()
         {
             Send("1 ENABLE 1");
-            Expect("1 POWEROFFFB 1");
+            return Expect("1 POWEROFFFB 1", "1 VOLUME$ 30.0");
+        }
+
+        // Enables zone 1 and then powers the receiver on.
+        public int On()
+        {
+            Enable();
             Send("1 POWERON 1");
             return Expect("1 POWERONFB 1", "1 SOURCEFB 1");
         }
