@@ -28,8 +28,6 @@ namespace Tests
             foreach (string input in inputs) processor.Input(input);
         }
 
-        public int Count { get { lock (lines) return lines.Count; } }
-
         // Waits for each line in turn, each after the one before; gives the position after the last.
         public int Expect(int from, params string[] expected)
         {
