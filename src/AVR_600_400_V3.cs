@@ -1511,14 +1511,16 @@ namespace UserModule_AVR_600_400_V3
                                     __context__.SourceCodeLine = 644;
                                     // '3' is power-on for a pending source change. It goes to '4'
                                     // so the next power reply moves it to '5' and the source can
-                                    // be sent after the settle delay. POWERREQUIRED is left
-                                    // unchanged.
+                                    // be sent after the settle delay. POWERREQUIRED records the
+                                    // wish, as for '1'.
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Byte( ACTIONLIST , (int)( 1 ) ) == 51) ))  ) 
                                         { 
                                         __context__.SourceCodeLine = 646;
                                         SetByte ( ACTIONLIST , 1 , 52 ) ; 
                                         __context__.SourceCodeLine = 647;
                                         SENDCMD (  __context__ , (ushort)( 8 ), (ushort)( 2 ), (ushort)( 16 ), (ushort)( 123 )) ; 
+                                        __context__.SourceCodeLine = 647;
+                                        POWERREQUIRED = (ushort) ( 1 ) ; 
                                         __context__.SourceCodeLine = 648;
                                         POWERWAIT (  __context__ , (ushort)( 6 )) ; 
                                         } 

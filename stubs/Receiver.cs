@@ -41,6 +41,8 @@ namespace Stubs
         {
             // Volume in half steps, 0 to 198; zones 2 and 3 report whole steps only.
             public int HalfSteps = 60;
+            // Set by the store key (16/28): the next 16/n stores the station as preset n.
+            public bool Storing;
             public readonly Dictionary<int, string> Data = new Dictionary<int, string>
             {
                 [0] = "\x00", [14] = "\x01", [15] = "\x00", [16] = "\x01", [17] = "\x02", [19] = "\x01", [21] = "\x01", [29] = "\x01",
@@ -83,6 +85,8 @@ namespace Stubs
         // Applies an RC5 code; gives the command whose state it changed, or null.
         static int? Press(Zone zone, int system, int code)
         {
+            if (zone.Storing && system == 16) { zone.Storing = false; zone.Data[21] = ((char)code).ToString(); return 21; }
+            zone.Storing = system == 16 && code == 28;
             if (sources.TryGetValue(system * 256 + code, out int source)) { zone.Data[29] = ((char)source).ToString(); return 29; }
             if (system != 16) return null;
             switch (code)

@@ -52,12 +52,28 @@ namespace Tests
         }
 
         [Fact]
-        public void StorePresetSendsStoreThenTheNumber()
+        public void RecallPresetWhileOffPowersOnOnceAndLeavesItOn()
+        {
+            using var rig = new Rig();
+            int off = rig.Enable();
+            rig.Send("1 RECALLPRESET 4");
+            int on = rig.Expect(off, @"1 TX$ !\x01\x08\x02\x10{\r", "1 POWERONFB 1");
+            int recalled = rig.Expect(on, @"1 TX$ !\x01\x15\x01\x04\r", @"1 TX$ !\x01\x08\x02\x10W\r");
+            rig.Expect(recalled, @"1 TX$ !\x01\x00\x01\xF0\r", @"1 TX$ !\x01\x0E\x01\xF0\r");
+            Assert.False(rig.Printed(@"1 TX$ !\x01\x08\x02\x10|\r", off));
+            Assert.False(rig.Printed(@"1 TX$ !\x01\x08\x02\x10{\r", on));
+            Assert.False(rig.Printed("1 POWERONFB 0", on));
+        }
+
+        [Fact]
+        public void StorePresetSendsStoreThenTheNumberAndKeepsTheSource()
         {
             using var rig = new Rig();
             int on = rig.On();
-            rig.Send("1 STOREPRESET 5");
-            rig.Expect(on, @"1 TX$ !\x01\x08\x02\x10\x1C\r", @"1 TX$ !\x01\x08\x02\x10\x05\r");
+            rig.Send("1 STOREPRESET 9");
+            int stored = rig.Expect(on, @"1 TX$ !\x01\x08\x02\x10\x1C\r", @"1 TX$ !\x01\x08\x02\x10\x09\r", "1 TUNERPRESETFB 9");
+            rig.Expect(stored, @"1 TX$ !\x01\x1D\x01\xF0\r", @"1 TX$ !\x01\x11\x01\xF0\r");
+            Assert.False(rig.Printed("1 SOURCEFB 13", on));
         }
     }
 }
