@@ -221,8 +221,8 @@ namespace UserModule_AVR_600_400_V3
         /// </summary>
         ushort POWERREQUIRED = 0;
         /// <summary>
-        /// Set 1.5 s after a navigation press. From then on, a held left or right repeats every 0.2
-        /// s.
+        /// Set 1.5 s after a navigation press and cleared on release. Meanwhile, a held left or
+        /// right repeats every 0.2 s.
         /// </summary>
         ushort NAVHOLD = 0;
         Crestron.Logos.SplusObjects.SplusObject.WaitFunction ANYREPLY_Callback;
@@ -2949,6 +2949,10 @@ object NAVUP_PRESETUP_OnPush_17 ( Object __EventInfo__ )
             __context__.SourceCodeLine = 976;
             } 
         
+        __context__.SourceCodeLine = 985;
+        // On release the hold ends: the next press waits 1.5 s again before it repeats.
+        CancelWait ( "NAVAUTOREPEAT" ) ;
+        NAVHOLD = (ushort) ( 0 ) ; 
         
         }
         catch (Exception e) { ObjectCatchHandler(e); }
