@@ -1316,6 +1316,14 @@ namespace UserModule_AVR_600_400_V3
                                     STRIP (  __context__  ) ; 
                                     } 
                                 
+                                else 
+                                    { 
+                                    __context__.SourceCodeLine = 580;
+                                    // Junk after a decoded frame is skipped up to the next 33, as
+                                    // junk before the first one is.
+                                    STRIP (  __context__  ) ; 
+                                    } 
+                                
                                 }
                             
                             }

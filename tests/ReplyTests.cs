@@ -6,12 +6,12 @@ namespace Tests
     public class ReplyTests
     {
         [Fact]
-        public void BytesWithoutAStartAreClearedAndJunkBeforeSeveralRepliesIsSkipped()
+        public void BytesWithoutAStartAreClearedAndJunkBeforeAndBetweenRepliesIsSkipped()
         {
             using var rig = new Rig();
             rig.Send("1 RX$ no start byte");
             Thread.Sleep(1000);
-            rig.Send(@"1 RX$ xy!\x01\x0E\x00\x01\x00\r!\x01\x0F\x00\x01\x01\r");
+            rig.Send(@"1 RX$ xy!\x01\x0E\x00\x01\x00\rz!\x01\x0F\x00\x01\x01\r");
             rig.Expect("1 MUTEONFB 1", "1 DIRECTFB 1");
         }
 
